@@ -357,6 +357,36 @@ namespace DraleLor {
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _LEADRasterIOEvents_TransformMarkerEventHandler(short iMarker, int lSize, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vData, short iTransform);
     /// <summary>
+    /// Receives the events on the caller's side: each method hands its arguments on to the
+    /// delegate set for that event, and does nothing when none is set.
+    /// </summary>
+    public sealed class _LEADRasterIOEvents_SinkHelper : _LEADRasterIOEvents {
+        public _LEADRasterIOEvents_ProgressStatusEventHandler m_ProgressStatusDelegate;
+        public _LEADRasterIOEvents_LoadInfoEventHandler m_LoadInfoDelegate;
+        public _LEADRasterIOEvents_FilePageEventHandler m_FilePageDelegate;
+        public _LEADRasterIOEvents_ReadyStateChangeEventHandler m_ReadyStateChangeDelegate;
+        public _LEADRasterIOEvents_TransformMarkerEventHandler m_TransformMarkerDelegate;
+        public _LEADRasterIOEvents_SaveBufferEventHandler m_SaveBufferDelegate;
+        public void ProgressStatus(short iPercent) {
+            m_ProgressStatusDelegate?.Invoke(iPercent);
+        }
+        public void LoadInfo() {
+            m_LoadInfoDelegate?.Invoke();
+        }
+        public void FilePage() {
+            m_FilePageDelegate?.Invoke();
+        }
+        public void ReadyStateChange(int ReadyState) {
+            m_ReadyStateChangeDelegate?.Invoke(ReadyState);
+        }
+        public void TransformMarker(short iMarker, int lSize, ref object vData, short iTransform) {
+            m_TransformMarkerDelegate?.Invoke(iMarker, lSize, ref vData, iTransform);
+        }
+        public void SaveBuffer(int uRequiredSize) {
+            m_SaveBufferDelegate?.Invoke(uRequiredSize);
+        }
+    }
+    /// <summary>
     /// This enum holds a single flag value, 1. Its name comes from the type library as it stands.
     /// </summary>
     public enum __MIDL___MIDL_itf_LTRASTERIO_0000_0001 : int {
