@@ -19,6 +19,17 @@ namespace DraleLor.Tests {
             }
         }
 
+        static object RaiseEach(_LEADRasterIOEvents events) {
+            object vData = "given";
+            events.ProgressStatus(40);
+            events.LoadInfo();
+            events.FilePage();
+            events.ReadyStateChange(4);
+            events.TransformMarker(225, 16, ref vData, 12);
+            events.SaveBuffer(512);
+            return vData;
+        }
+
         [Fact]
         public void SinkPassesEachEventOnAndHandsAReplacedVDataBack() {
             var seen = new List<string>();
@@ -33,29 +44,14 @@ namespace DraleLor.Tests {
                 },
                 m_SaveBufferDelegate = size => seen.Add("save " + size),
             };
-            _LEADRasterIOEvents events = sink;
-            object vData = "given";
-            events.ProgressStatus(40);
-            events.LoadInfo();
-            events.FilePage();
-            events.ReadyStateChange(4);
-            events.TransformMarker(225, 16, ref vData, 12);
-            events.SaveBuffer(512);
+            object vData = RaiseEach(sink);
             Assert.Equal(new[] { "progress 40", "load info", "file page", "ready 4", "marker 225 16 given 12", "save 512" }, seen);
             Assert.Equal("replaced", vData);
         }
 
         [Fact]
         public void SinkWithNoHandlersDoesNothing() {
-            _LEADRasterIOEvents events = new _LEADRasterIOEvents_SinkHelper();
-            object vData = "given";
-            events.ProgressStatus(40);
-            events.LoadInfo();
-            events.FilePage();
-            events.ReadyStateChange(4);
-            events.TransformMarker(225, 16, ref vData, 12);
-            events.SaveBuffer(512);
-            Assert.Equal("given", vData);
+            Assert.Equal("given", RaiseEach(new _LEADRasterIOEvents_SinkHelper()));
         }
     }
 }
