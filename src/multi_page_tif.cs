@@ -306,12 +306,12 @@ namespace DraleLor {
         WRITEMARKER_ABORT = 2,
     }
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("00130711-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface _LEADRasterIOEvents {
         /// <summary>
-        /// Dispatch-only source interface: InterfaceType 2 is InterfaceIsIDispatch, so the
+        /// Dispatch-only source interface: with InterfaceIsIDispatch, the
         /// component raises these events through IDispatch.Invoke by DispId, not by vtable slot
         /// order. Keep every DispId unchanged when editing, since the number is the only thing that
         /// binds a handler to its event.
