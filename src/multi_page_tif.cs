@@ -305,17 +305,17 @@ namespace DraleLor {
         WRITEMARKER_IGNORE = 1,
         WRITEMARKER_ABORT = 2,
     }
+    /// <summary>
+    /// Dispatch-only source interface: with InterfaceIsIDispatch, the
+    /// component raises these events through IDispatch.Invoke by DispId, not by vtable slot
+    /// order. Keep every DispId unchanged when editing, since the number is the only thing that
+    /// binds a handler to its event.
+    /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("00130711-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface _LEADRasterIOEvents {
-        /// <summary>
-        /// Dispatch-only source interface: with InterfaceIsIDispatch, the
-        /// component raises these events through IDispatch.Invoke by DispId, not by vtable slot
-        /// order. Keep every DispId unchanged when editing, since the number is the only thing that
-        /// binds a handler to its event.
-        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         void ProgressStatus([global::System.Runtime.InteropServices.InAttribute()] short iPercent);
